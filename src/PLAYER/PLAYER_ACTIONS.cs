@@ -27,19 +27,19 @@ namespace ProConOS_eCLR {
         public double FRONT_KICK_RANGE;
         
         [FUNCTION_BLOCK()]
-        public PLAYER_ACTION_MUX PLAYER_ACTION_MUX;
+        public PLAYER_ACTION_MUX PLAYER_ACTION_MUX = new PLAYER_ACTION_MUX();
         
         [FUNCTION_BLOCK()]
-        public PLAYER_SHOOT PLAYER_SHOOT;
+        public PLAYER_SHOOT PLAYER_SHOOT = new PLAYER_SHOOT();
         
         [FUNCTION_BLOCK()]
-        public PLAYER_CATCH PLAYER_CATCH;
+        public PLAYER_CATCH PLAYER_CATCH = new PLAYER_CATCH();
         
         [FUNCTION_BLOCK()]
-        public PLAYER_DEFEND PLAYER_DEFEND;
+        public PLAYER_DEFEND PLAYER_DEFEND = new PLAYER_DEFEND();
         
         [FUNCTION_BLOCK()]
-        public PLAYER_PASS PLAYER_PASS;
+        public PLAYER_PASS PLAYER_PASS = new PLAYER_PASS();
         
         public System.Int16 PLAYER_ACTION;
         
