@@ -51,7 +51,7 @@ public class PLAYER_ACTIONS_TESTS {
     public void TranslationStaysWithinTheRodsTravel() {
         var rod = Rod();
         Cycle(rod, 3, true, 120, 250);
-        Assert.Equal(200, rod.PLAYER_TRANS.POSITION);
+        Assert.Equal(rod.MAX_PLAYER_TRANS, rod.PLAYER_TRANS.POSITION);
         Cycle(rod, 3, true, 120, -5);
         Assert.Equal(0, rod.PLAYER_TRANS.POSITION);
     }
